@@ -10,7 +10,7 @@ namespace TortaVia.Utility.HelperClass
     public static class ReflectHelper
     {
         /// <summary>
-        /// Returns a new instance of the assembly's first concrete type that is a T, else default.
+        /// Returns a new instance of the first concrete type that is a T, else default.
         /// </summary>
         public static T LoadType<T>(Assembly assembly)
         {
